@@ -52,7 +52,7 @@ public static class FolderTreeBuilder
                     // Extract sub-path and split by standard '/' path separator
                     var subPath = track.Uri[rootBaseUri.Length..];
                     var segments = subPath.Split('/', StringSplitOptions.RemoveEmptyEntries)
-                                          .Select(s => WebUtility.UrlDecode(s))
+                                          .Select(s => Uri.UnescapeDataString(s))
                                           .ToArray();
 
                     // Skip the filename, keep only folders
@@ -82,7 +82,7 @@ public static class FolderTreeBuilder
         foreach (var segmentName in segments)
         {
             var existing = currentParent.SubFolders.FirstOrDefault(f => f.FolderName == segmentName);
-            currentRelativePath += "/" + WebUtility.UrlEncode(segmentName);
+            currentRelativePath += "/" + Uri.EscapeDataString(segmentName);
 
             if (existing is null)
             {

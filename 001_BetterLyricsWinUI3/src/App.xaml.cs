@@ -1,0 +1,27 @@
+using BetterLyrics.WinUI3.Services.SettingsService;
+using CommunityToolkit.Mvvm.DependencyInjection;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.UI.Xaml;
+
+namespace BetterLyrics.WinUI3;
+
+public partial class App : Application
+{
+    public App()
+    {
+        InitializeComponent();
+    }
+
+    protected override void OnLaunched(LaunchActivatedEventArgs args)
+    {
+        var settingsService = new SettingsService();
+        if (!string.IsNullOrEmpty(settingsService.AppSettings.GeneralSettings.LanguageCode))
+        {
+            Microsoft.Windows.Globalization.ApplicationLanguages.PrimaryLanguageOverride = settingsService.AppSettings.GeneralSettings.LanguageCode;
+        }
+
+        Ioc.Default.ConfigureServices(new ServiceCollection()
+            .AddSingleton<ISettingsService>(settingsService)
+            .BuildServiceProvider());
+    }
+}

@@ -1,0 +1,3 @@
+namespace BetterLyrics.Core.Enums;
+
+public enum LyricsSearchProvider { LocalLrcFile }

@@ -1,3 +1,4 @@
+using BetterLyrics.WinUI3.Services;
 using BetterLyrics.WinUI3.Services.SettingsService;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
@@ -12,7 +13,7 @@ public partial class App : Application
         InitializeComponent();
     }
 
-    protected override void OnLaunched(LaunchActivatedEventArgs args)
+    protected override async void OnLaunched(LaunchActivatedEventArgs args)
     {
         var settingsService = new SettingsService();
         if (!string.IsNullOrEmpty(settingsService.AppSettings.GeneralSettings.LanguageCode))
@@ -22,6 +23,10 @@ public partial class App : Application
 
         Ioc.Default.ConfigureServices(new ServiceCollection()
             .AddSingleton<ISettingsService>(settingsService)
+            .AddSingleton<GSMTCService>()
+            .AddSingleton<LyricsCacheService>()
             .BuildServiceProvider());
+
+        await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();
     }
 }

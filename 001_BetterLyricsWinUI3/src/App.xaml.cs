@@ -29,4 +29,11 @@ public partial class App : Application
 
         await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();
     }
+
+    /// <summary>Starts the app again and exits this instance.</summary>
+    public static void Restart()
+    {
+        System.Diagnostics.Process.Start(System.Environment.ProcessPath!);
+        Current.Exit();
+    }
 }

@@ -1,0 +1,11 @@
+using Microsoft.UI.Xaml;
+
+namespace BetterLyrics.WinUI3.Views;
+
+public sealed partial class LyricsSearchWindow : Window
+{
+    public LyricsSearchWindow()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,11 @@
+using Microsoft.UI.Xaml;
+
+namespace BetterLyrics.WinUI3.Views;
+
+public sealed partial class SettingsWindow : Window
+{
+    public SettingsWindow()
+    {
+        InitializeComponent();
+    }
+}

@@ -965,10 +965,10 @@ public class XamlColumnSeries<TModel, TVisual, TLabel>
     ChartElement IChartElement.ChartElementSource => ((IChartElement)_baseType).ChartElementSource;
 
     /// <summary>
-    /// Bound to this element's own Name, not to the wrapped series' Name. The wrapped series' Name
-    /// is set through SeriesName, so the two names can differ.
+    /// Forwarded through SeriesName to the wrapped series' Name, not bound to this element's own
+    /// Name (its x:Name), so the chart shows the series name and never renames the element.
     /// </summary>
-    string ISeries.Name { get => Name; set => Name = value; }
+    string ISeries.Name { get => SeriesName; set => SeriesName = value; }
 
     // Handle the Events for the Commands
     private void OnPointMeasuredCommandHandler(ChartPoint<TModel, TVisual, TLabel> arg0)
@@ -1150,6 +1150,8 @@ public class XamlColumnSeries<TModel, TVisual, TLabel>
                 ((CartesianSeries<TModel, TVisual, TLabel >)_baseType).YToolTipLabelFormatter = (Func<ChartPoint<TModel, TVisual, TLabel>, string>?)GetValue(YToolTipLabelFormatterProperty); break;
             case nameof(ClippingMode):
                 ((CartesianSeries<TModel, TVisual, TLabel >)_baseType).ClippingMode = (ClipMode)GetValue(ClippingModeProperty); break;
+            case nameof(SeriesProperties):
+                ((Series<TModel, TVisual, TLabel >)_baseType).SeriesProperties = (SeriesProperties)GetValue(SeriesPropertiesProperty); break;
             // The public property is called SeriesName but is written to the wrapped series' Name.
             // The case key must stay nameof(SeriesName), because that is the name the SeriesName
             // callback passes in.

@@ -25,8 +25,12 @@ public partial class App : Application
             .AddSingleton<ISettingsService>(settingsService)
             .AddSingleton<GSMTCService>()
             .AddSingleton<LyricsCacheService>()
+            .AddSingleton<GlobalShortcutService>()
+            .AddSingleton<ViewModels.AppSettingsControlViewModel>()
+            .AddSingleton<ViewModels.SettingsWindowViewModel>()
             .BuildServiceProvider());
 
+        Ioc.Default.GetRequiredService<GlobalShortcutService>().Start();
         await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();
     }
 

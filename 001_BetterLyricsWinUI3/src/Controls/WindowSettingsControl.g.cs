@@ -14,7 +14,7 @@ namespace BetterLyrics.WinUI3.Controls
         /// </summary>
         public static readonly global::Microsoft.UI.Xaml.DependencyProperty LyricsWindowStatusProperty = global::Microsoft.UI.Xaml.DependencyProperty.Register(
             "LyricsWindowStatus",
-            typeof(global::BetterLyrics.WinUI3.Models.Settings.AlbumArtAreaEffectSettings),
+            typeof(global::BetterLyrics.WinUI3.Models.Settings.LyricsWindowStatus),
             typeof(global::BetterLyrics.WinUI3.Controls.WindowSettingsControl),
             new global::Microsoft.UI.Xaml.PropertyMetadata(null)
         );

@@ -1,0 +1,37 @@
+using BetterLyrics.WinUI3.Converters;
+using BetterLyrics.WinUI3.Helper;
+using Xunit;
+
+namespace BetterLyrics.WinUI3.Tests;
+
+public class LanguageTests
+{
+    [Fact]
+    public void Converter_MapsLanguageCodeToIndexAndBack()
+    {
+        var converter = new DisplayLanguageCodeToIndexConverter();
+        var index = (int)converter.Convert("ja-JP", typeof(int), null!, "");
+        Assert.Equal("ja-JP", LanguageHelper.SupportedDisplayLanguages[index].LanguageCode);
+        Assert.Equal("ja-JP", converter.ConvertBack(index, typeof(string), null!, ""));
+    }
+
+    [Theory]
+    [InlineData("", 0)]
+    [InlineData(null, 0)]
+    [InlineData("zh-cn", 2)]
+    [InlineData("xx-XX", 0)]
+    public void LanguageCodeToIndex_FollowsTheSystemForEmptyOrUnknownCodes(string? code, int expected)
+    {
+        Assert.Equal(expected, LanguageHelper.LanguageCodeToIndex(code));
+    }
+
+    [Theory]
+    [InlineData(0, "")]
+    [InlineData(1, "en-US")]
+    [InlineData(-1, "")]
+    [InlineData(99, "")]
+    public void IndexToLanguageCode_FollowsTheSystemOutsideTheList(int index, string expected)
+    {
+        Assert.Equal(expected, LanguageHelper.IndexToLanguageCode(index));
+    }
+}

@@ -1,5 +1,8 @@
+using BetterLyrics.WinUI3.Hooks;
 using BetterLyrics.WinUI3.Services;
 using BetterLyrics.WinUI3.Services.SettingsService;
+using BetterLyrics.WinUI3.ViewModels;
+using BetterLyrics.WinUI3.Views;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
@@ -25,9 +28,19 @@ public partial class App : Application
             .AddSingleton<ISettingsService>(settingsService)
             .AddSingleton<GSMTCService>()
             .AddSingleton<LyricsCacheService>()
+            .AddSingleton<SystemTrayViewModel>()
+            .AddSingleton<MusicGalleryWindowViewModel>()
+            .AddTransient<LyricsSearchWindowViewModel>()
             .BuildServiceProvider());
 
+        new SystemTrayWindow().Activate();
+
         await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();
+
+        if (settingsService.AppSettings.MusicGallerySettings.AutoOpen)
+        {
+            WindowHook.OpenOrShowWindow<MusicGalleryWindow>();
+        }
     }
 
     /// <summary>Starts the app again and exits this instance.</summary>

@@ -7,4 +7,8 @@ public class ExtendedTrack
 {
     public string Uri { get; set; } = "";
     public string MediaFolderId { get; set; } = "";
+
+    /// <summary>The file name without its extension.</summary>
+    public string Title { get; set; } = "";
+    public string FilePath { get; set; } = "";
 }

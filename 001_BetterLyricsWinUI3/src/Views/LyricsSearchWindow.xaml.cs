@@ -1,11 +1,17 @@
+using BetterLyrics.WinUI3.ViewModels;
+using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.UI.Xaml;
 
 namespace BetterLyrics.WinUI3.Views;
 
 public sealed partial class LyricsSearchWindow : Window
 {
+    public LyricsSearchWindowViewModel ViewModel { get; } = Ioc.Default.GetRequiredService<LyricsSearchWindowViewModel>();
+
     public LyricsSearchWindow()
     {
         InitializeComponent();
+
+        ViewModel.SearchCommand.Execute(null);
     }
 }

@@ -1,5 +1,8 @@
+using System.Linq;
+using BetterLyrics.WinUI3.Hooks;
 using BetterLyrics.WinUI3.Services;
 using BetterLyrics.WinUI3.Services.SettingsService;
+using BetterLyrics.WinUI3.Views;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
@@ -28,6 +31,12 @@ public partial class App : Application
             .BuildServiceProvider());
 
         await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();
+
+        var records = settingsService.AppSettings.WindowBoundsRecords;
+        if (settingsService.AppSettings.GeneralSettings.AutoStartLyricsWindow && (records.FirstOrDefault(x => x.IsDefault) ?? records.FirstOrDefault()) is { } defaultStatus)
+        {
+            WindowHook.OpenOrShowWindow<NowPlayingWindow>(defaultStatus);
+        }
     }
 
     /// <summary>Starts the app again and exits this instance.</summary>

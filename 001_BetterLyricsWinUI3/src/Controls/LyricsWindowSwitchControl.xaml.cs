@@ -1,10 +1,7 @@
-using BetterLyrics.Core.Constants;
-using BetterLyrics.WinUI3.Constants;
+using System;
 using BetterLyrics.WinUI3.Enums;
-using BetterLyrics.WinUI3.Helpers;
 using BetterLyrics.WinUI3.Models;
 using BetterLyrics.WinUI3.ViewModels;
-using BetterLyrics.WinUI3.ViewModels.Components;
 using Microsoft.UI.Xaml;
 using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
@@ -40,4 +37,10 @@ public sealed partial class LyricsWindowSwitchControl : UserControl
             typeof(LyricsWindowSwitchControl),
             null
         );
+
+    private void SwitchButton_Click(object sender, RoutedEventArgs e)
+    {
+        SelectedWindow = Enum.Parse<LyricsWindowSwitchType>((string)((FrameworkElement)sender).Tag);
+        SelectedWindowChanged?.Invoke(this, SelectedWindow);
+    }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using BetterLyrics.WinUI3.Hooks;
 using BetterLyrics.WinUI3.Services;
 using BetterLyrics.WinUI3.Services.SettingsService;
@@ -39,6 +40,12 @@ public partial class App : Application
         new SystemTrayWindow().Activate();
         Ioc.Default.GetRequiredService<GlobalShortcutService>().Start();
         await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();
+
+        var records = settingsService.AppSettings.WindowBoundsRecords;
+        if (settingsService.AppSettings.GeneralSettings.AutoStartLyricsWindow && (records.FirstOrDefault(x => x.IsDefault) ?? records.FirstOrDefault()) is { } defaultStatus)
+        {
+            WindowHook.OpenOrShowWindow<NowPlayingWindow>(defaultStatus);
+        }
 
         if (settingsService.AppSettings.MusicGallerySettings.AutoOpen)
         {

@@ -1,5 +1,6 @@
 using BetterLyrics.WinUI3.Services;
 using BetterLyrics.WinUI3.Services.SettingsService;
+using BetterLyrics.WinUI3.ViewModels;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
@@ -25,6 +26,8 @@ public partial class App : Application
             .AddSingleton<ISettingsService>(settingsService)
             .AddSingleton<GSMTCService>()
             .AddSingleton<LyricsCacheService>()
+            .AddSingleton<PlayHistoryService>()
+            .AddTransient<StatsDashboardControlViewModel>()
             .BuildServiceProvider());
 
         await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();

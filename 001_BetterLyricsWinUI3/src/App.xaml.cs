@@ -1,6 +1,8 @@
+using BetterLyrics.WinUI3.Hooks;
 using BetterLyrics.WinUI3.Services;
 using BetterLyrics.WinUI3.Services.SettingsService;
 using BetterLyrics.WinUI3.ViewModels;
+using BetterLyrics.WinUI3.Views;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.UI.Xaml;
@@ -28,9 +30,22 @@ public partial class App : Application
             .AddSingleton<LyricsCacheService>()
             .AddSingleton<PlayHistoryService>()
             .AddTransient<StatsDashboardControlViewModel>()
+            .AddSingleton<GlobalShortcutService>()
+            .AddSingleton<AppSettingsControlViewModel>()
+            .AddSingleton<SettingsWindowViewModel>()
+            .AddSingleton<SystemTrayViewModel>()
+            .AddSingleton<MusicGalleryWindowViewModel>()
+            .AddTransient<LyricsSearchWindowViewModel>()
             .BuildServiceProvider());
 
+        new SystemTrayWindow().Activate();
+        Ioc.Default.GetRequiredService<GlobalShortcutService>().Start();
         await Ioc.Default.GetRequiredService<GSMTCService>().StartAsync();
+
+        if (settingsService.AppSettings.MusicGallerySettings.AutoOpen)
+        {
+            WindowHook.OpenOrShowWindow<MusicGalleryWindow>();
+        }
     }
 
     /// <summary>Starts the app again and exits this instance.</summary>

@@ -131,6 +131,7 @@ public class StatsTests : IDisposable
         Assert.Equal(24, viewModel.HourlyXAxisLabels.Length);
         Assert.Equal("14:00 - 15:00", viewModel.PeakHourText);
         Assert.Equal("00:00 - 01:00", viewModel.QuietHourText);
+        Assert.Equal([("Player", 5), ("App2", 3)], viewModel.SourceSeries.Select(s => (s.Name, s.Values!.Cast<int>().Single())));
         Assert.Equal("Player", viewModel.TopPlayerName);
         Assert.Equal(8, viewModel.TotalTracksPlayed);
         Assert.Equal(TimeSpan.FromMinutes(22.5), viewModel.TotalDuration);

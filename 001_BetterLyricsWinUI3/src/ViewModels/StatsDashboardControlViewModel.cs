@@ -7,6 +7,8 @@ using BetterLyrics.WinUI3.Models.Stats;
 using BetterLyrics.WinUI3.Services;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
+using LiveChartsCore;
+using LiveChartsCore.SkiaSharpView;
 
 namespace BetterLyrics.WinUI3.ViewModels;
 
@@ -37,6 +39,9 @@ public partial class StatsDashboardControlViewModel : ObservableObject
 
     [ObservableProperty] public partial List<SongPlayCount> TopSongs { get; set; } = [];
     [ObservableProperty] public partial List<ArtistPlayCount> TopArtists { get; set; } = [];
+
+    /// <summary>One pie slice a source app: its plays.</summary>
+    [ObservableProperty] public partial ISeries[] SourceSeries { get; set; } = [];
 
     /// <summary>Plays in each hour of the day (local time), 0 to 23.</summary>
     [ObservableProperty] public partial int[] HourlySeriesValues { get; set; } = new int[24];
@@ -111,6 +116,7 @@ public partial class StatsDashboardControlViewModel : ObservableObject
             .Select(g => (PlayerId: g.Key, PlayCount: g.Count()))
             .OrderByDescending(p => p.PlayCount).ThenBy(p => p.PlayerId)
             .ToList();
+        SourceSeries = players.Select(p => (ISeries)new PieSeries<int> { Name = p.PlayerId, Values = new[] { p.PlayCount } }).ToArray();
         TopPlayerName = players.Count == 0 ? "" : players[0].PlayerId;
 
         TotalTracksPlayed = plays.Count;

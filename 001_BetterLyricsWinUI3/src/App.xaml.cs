@@ -29,6 +29,8 @@ public partial class App : Application
             .AddSingleton<ISettingsService>(settingsService)
             .AddSingleton<GSMTCService>()
             .AddSingleton<LyricsCacheService>()
+            .AddSingleton<PlayHistoryService>()
+            .AddTransient<StatsDashboardControlViewModel>()
             .AddSingleton<GlobalShortcutService>()
             .AddSingleton<AppSettingsControlViewModel>()
             .AddSingleton<SettingsWindowViewModel>()

@@ -34,9 +34,7 @@ public sealed partial class SettingsWindow : Window
         {
             GeneralTag => new AppSettingsControl(),
             LyricsWindowStatus status => CreateLyricsWindowPage(status),
-            // TODO(lead): at the merge that brings StatsDashboardControl into the build, make this arm
-            // StatisticsTag => new StatsDashboardControl(),
-            StatisticsTag => null,
+            StatisticsTag => new StatsDashboardControl(),
             _ => null,
         };
     }

@@ -88,7 +88,7 @@ public partial class GSMTCService : ObservableObject
                 };
             }
         }
-        catch (Exception e) when (e is IOException or UnauthorizedAccessException or InvalidOperationException)
+        catch (Exception e) when (e is IOException or UnauthorizedAccessException or InvalidOperationException or System.Runtime.InteropServices.COMException)
         {
             // The session went away while it was read.
         }

@@ -6,9 +6,7 @@ using BetterLyrics.WinUI3.Utils;
 using BetterLyrics.WinUI3.Views;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
-using Microsoft.UI.Windowing;
 using Microsoft.UI.Xaml;
-using Windows.Foundation;
 
 namespace BetterLyrics.WinUI3.ViewModels;
 
@@ -52,8 +50,7 @@ public partial class SystemTrayViewModel : ObservableObject
     [RelayCommand]
     private void ResetWindowPosition()
     {
-        var workArea = DisplayArea.Primary.WorkArea;
-        var bounds = WindowBoundsHelper.GetDefaultBounds(new Rect(workArea.X, workArea.Y, workArea.Width, workArea.Height));
+        var bounds = WindowBoundsHelper.GetDefaultBounds(MonitorHook.GetPrimaryMonitor().WorkArea);
         foreach (var status in _settingsService.AppSettings.WindowBoundsRecords)
         {
             status.IsMaximized = false;

@@ -8,6 +8,4 @@ public interface ISettingsService
 
     /// <summary>The folder that holds the settings file and the data stored beside it.</summary>
     string DataFolder { get; }
-
-    void Save();
 }

@@ -46,7 +46,7 @@ public class SettingsService : ISettingsService
         }
     }
 
-    public void Save()
+    private void Save()
     {
         Directory.CreateDirectory(DataFolder);
         File.WriteAllText(_settingsFilePath, JsonSerializer.Serialize(AppSettings, SourceGenerationContext.Default.AppSettings));

@@ -5,6 +5,7 @@ using BetterLyrics.WinUI3.Models.Settings;
 using BetterLyrics.WinUI3.Services;
 using BetterLyrics.WinUI3.Services.SettingsService;
 using BetterLyrics.WinUI3.Utils;
+using BetterLyrics.WinUI3.ViewModels;
 using Xunit;
 
 namespace BetterLyrics.WinUI3.Tests;
@@ -39,6 +40,38 @@ public class LyricsTests : IDisposable
         _cache.Save(Item("[00:01.00]New"));
         Assert.Equal("New", Assert.Single(viewModel.LyricsLines).Text);
         Assert.Equal(-1, viewModel.CurrentLineIndex);
+    }
+
+    [Fact]
+    public void LyricsWindow_FindsTheLyricsOnceTheTimelineReportsTheSongsDuration()
+    {
+        _cache.Save(Item("[00:01.00]One"));
+        var gsmtc = new GSMTCService();
+        using var viewModel = new NowPlayingWindowViewModel(new LyricsWindowStatus(), gsmtc, _cache);
+        gsmtc.CurrentSongInfo = new SongInfo { Title = "Song", Artist = "Artist", Album = "Album", DurationMs = 180_000 };
+        Assert.Empty(viewModel.LyricsLines);
+
+        gsmtc.OnTimelineChanged(TimeSpan.Zero, DateTimeOffset.Now, TimeSpan.FromSeconds(200.2));
+
+        Assert.Equal("One", Assert.Single(viewModel.LyricsLines).Text);
+        Assert.Equal(TimeSpan.FromSeconds(100.1), gsmtc.TargetScrobbledDuration);
+    }
+
+    [Fact]
+    public void SearchWindow_FollowsTheCurrentSong_AndSavesItsLyricsForIt()
+    {
+        var lrc = Path.Combine(Directory.CreateDirectory(_folder).FullName, "Song.lrc");
+        File.WriteAllText(lrc, "[00:01.00]Found");
+        var gsmtc = new GSMTCService { CurrentSongInfo = new SongInfo { Title = "Old", Artist = "Someone" } };
+        using var search = new LyricsSearchWindowViewModel(new SettingsService(_folder), _cache, gsmtc) { SelectedMatch = lrc };
+        gsmtc.CurrentSongInfo = null;
+        Assert.False(search.SaveCommand.CanExecute(null));
+
+        gsmtc.CurrentSongInfo = new SongInfo { Title = "Song", Artist = "Artist", Album = "Album", DurationMs = 200_400 };
+        search.SaveCommand.Execute(null);
+
+        Assert.Equal(("Song", "Artist"), (search.Title, search.Artist));
+        Assert.Equal("[00:01.00]Found", _cache.Find("Song", "Artist", "Album", 200)?.Raw);
     }
 
     [Fact]

@@ -62,6 +62,11 @@ namespace BetterLyrics.WinUI3.Controls
         {
             RefreshMonitorDeviceNames();
         }
+
+        private void UnlockButton_Click(object sender, global::Microsoft.UI.Xaml.RoutedEventArgs e)
+        {
+            LyricsWindowStatus.IsLocked = false;
+        }
     }
 }
 

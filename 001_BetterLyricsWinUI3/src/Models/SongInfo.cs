@@ -3,7 +3,7 @@ namespace BetterLyrics.WinUI3.Models;
 /// <summary>
 /// The song of a media session: what the playing app reports of it.
 /// </summary>
-public class SongInfo
+public record SongInfo
 {
     public string Title { get; set; } = "";
     public string Artist { get; set; } = "";

@@ -39,6 +39,12 @@ public partial class GSMTCService
         else _scrobbleTimer?.Stop();
     }
 
+    private void OnTimelinePositionChanged(TimeSpan from, TimeSpan to)
+    {
+        _scrobbleTracker.Seek(from, to);
+        UpdateScrobble(null);
+    }
+
     private void UpdateScrobble(PlayHistoryItem? play)
     {
         if (play is not null) Ioc.Default.GetRequiredService<PlayHistoryService>().Add(play);

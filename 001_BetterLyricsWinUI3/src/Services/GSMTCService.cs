@@ -109,11 +109,21 @@ public partial class GSMTCService : ObservableObject
     private void Session_TimelinePropertiesChanged(GlobalSystemMediaTransportControlsSession? session, TimelinePropertiesChangedEventArgs? args)
     {
         var timeline = session?.GetTimelineProperties();
-        _dispatcherQueue?.TryEnqueue(() =>
+        _dispatcherQueue?.TryEnqueue(() => OnTimelineChanged(timeline?.Position ?? TimeSpan.Zero, timeline?.LastUpdatedTime ?? DateTimeOffset.Now, timeline?.EndTime ?? TimeSpan.Zero));
+    }
+
+    /// <summary>Takes the timeline the session reported for the current song.</summary>
+    internal void OnTimelineChanged(TimeSpan position, DateTimeOffset updatedAt, TimeSpan endTime)
+    {
+        var before = CurrentPosition;
+        _timelinePosition = position;
+        _timelineUpdatedAt = updatedAt;
+        OnTimelinePositionChanged(before, CurrentPosition);
+        // Players often report a new song's timeline after its properties: the song is published again with its duration.
+        if (CurrentSongInfo is { } song && song.DurationMs != endTime.TotalMilliseconds)
         {
-            _timelinePosition = timeline?.Position ?? TimeSpan.Zero;
-            _timelineUpdatedAt = timeline?.LastUpdatedTime ?? DateTimeOffset.Now;
-        });
+            CurrentSongInfo = song with { DurationMs = endTime.TotalMilliseconds };
+        }
     }
 
     private static async Task<byte[]> ReadAllBytesAsync(IRandomAccessStreamReference reference)

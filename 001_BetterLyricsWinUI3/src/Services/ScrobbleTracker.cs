@@ -7,11 +7,15 @@ namespace BetterLyrics.WinUI3.Services;
 /// <summary>
 /// The scrobble rule: counts how long the current song has played (paused time not counted), and once that
 /// reaches the target (half the song's duration, at most 4 minutes; 4 minutes when the duration is unknown)
-/// hands out one play to record. A song with another title, artist, album or player starts a new count.
+/// hands out one play to record. A song with another title, artist, album or player starts a new count, and so does
+/// the counted song when its timeline jumps back to its start (played again).
 /// </summary>
 public class ScrobbleTracker(Func<DateTimeOffset> clock)
 {
     public static readonly TimeSpan MaxTarget = TimeSpan.FromMinutes(4);
+
+    /// <summary>A timeline position this close to the song's start counts as its start.</summary>
+    public static readonly TimeSpan StartPosition = TimeSpan.FromSeconds(3);
 
     private SongInfo? _song;
     private DateTimeOffset? _startedAt;
@@ -30,12 +34,7 @@ public class ScrobbleTracker(Func<DateTimeOffset> clock)
     public PlayHistoryItem? SetSong(SongInfo? song)
     {
         var play = Update();
-        if (!IsSameSong(_song, song))
-        {
-            _playedBefore = TimeSpan.Zero;
-            _playingSince = _startedAt = _playingSince is null ? null : clock();
-            IsScrobbled = false;
-        }
+        if (!IsSameSong(_song, song)) StartNewPlay();
         _song = song;
         // The same song may be reported again with its duration known only now.
         Target = song is null ? TimeSpan.Zero
@@ -55,6 +54,12 @@ public class ScrobbleTracker(Func<DateTimeOffset> clock)
         return play;
     }
 
+    /// <summary>Takes a jump of the timeline position: back to the start of a counted song begins a new play of it.</summary>
+    public void Seek(TimeSpan from, TimeSpan to)
+    {
+        if (IsScrobbled && to < from && to < StartPosition) StartNewPlay();
+    }
+
     /// <summary>Returns the play once, the first time it is called after the song reached its target.</summary>
     public PlayHistoryItem? Update()
     {
@@ -71,6 +76,13 @@ public class ScrobbleTracker(Func<DateTimeOffset> clock)
             StartedAt = _startedAt ?? clock(),
             PlayedDuration = played,
         };
+    }
+
+    private void StartNewPlay()
+    {
+        _playedBefore = TimeSpan.Zero;
+        _playingSince = _startedAt = _playingSince is null ? null : clock();
+        IsScrobbled = false;
     }
 
     private static bool IsSameSong(SongInfo? a, SongInfo? b) =>

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.ObjectModel;
+using System.ComponentModel;
 using System.Linq;
 using System.Threading.Tasks;
 using BetterLyrics.Core.Enums;
@@ -12,13 +14,14 @@ using CommunityToolkit.Mvvm.Input;
 namespace BetterLyrics.WinUI3.ViewModels;
 
 /// <summary>
-/// Searches the local media folders for .lrc files of the song playing when the window opened and stores the chosen one as its lyrics.
+/// Searches the local media folders for .lrc files of the song playing and stores the chosen one as its lyrics.
 /// </summary>
-public partial class LyricsSearchWindowViewModel : ObservableObject
+public partial class LyricsSearchWindowViewModel : ObservableObject, IDisposable
 {
     private readonly ISettingsService _settingsService;
     private readonly LyricsCacheService _lyricsCacheService;
-    private readonly SongInfo? _songInfo;
+    private readonly GSMTCService _gsmtcService;
+    private SongInfo? _songInfo;
 
     [ObservableProperty] public partial string Title { get; set; }
     [ObservableProperty] public partial string Artist { get; set; }
@@ -35,9 +38,27 @@ public partial class LyricsSearchWindowViewModel : ObservableObject
     {
         _settingsService = settingsService;
         _lyricsCacheService = lyricsCacheService;
+        _gsmtcService = gsmtcService;
+        _gsmtcService.PropertyChanged += GSMTCService_PropertyChanged;
         _songInfo = gsmtcService.CurrentSongInfo;
         Title = _songInfo?.Title ?? "";
         Artist = _songInfo?.Artist ?? "";
+    }
+
+    public void Dispose() => _gsmtcService.PropertyChanged -= GSMTCService_PropertyChanged;
+
+    /// <summary>Follows the song playing: the search takes its title and artist, the save goes to it.</summary>
+    private void GSMTCService_PropertyChanged(object? sender, PropertyChangedEventArgs e)
+    {
+        if (e.PropertyName != nameof(GSMTCService.CurrentSongInfo)) return;
+        var song = _gsmtcService.CurrentSongInfo;
+        if ((song?.Title, song?.Artist) != (_songInfo?.Title, _songInfo?.Artist))
+        {
+            Title = song?.Title ?? "";
+            Artist = song?.Artist ?? "";
+        }
+        _songInfo = song;
+        SaveCommand.NotifyCanExecuteChanged();
     }
 
     [RelayCommand]

@@ -11,6 +11,7 @@ public sealed partial class LyricsSearchWindow : Window
     public LyricsSearchWindow()
     {
         InitializeComponent();
+        Closed += (_, _) => ViewModel.Dispose();
 
         ViewModel.SearchCommand.Execute(null);
     }

@@ -10,15 +10,15 @@ public class LanguageTests
     public void Converter_MapsLanguageCodeToIndexAndBack()
     {
         var converter = new DisplayLanguageCodeToIndexConverter();
-        var index = (int)converter.Convert("ja-JP", typeof(int), null!, "");
-        Assert.Equal("ja-JP", LanguageHelper.SupportedDisplayLanguages[index].LanguageCode);
-        Assert.Equal("ja-JP", converter.ConvertBack(index, typeof(string), null!, ""));
+        var index = (int)converter.Convert("en-US", typeof(int), null!, "");
+        Assert.Equal("en-US", LanguageHelper.SupportedDisplayLanguages[index].LanguageCode);
+        Assert.Equal("en-US", converter.ConvertBack(index, typeof(string), null!, ""));
     }
 
     [Theory]
     [InlineData("", 0)]
     [InlineData(null, 0)]
-    [InlineData("zh-cn", 2)]
+    [InlineData("en-us", 1)]
     [InlineData("xx-XX", 0)]
     public void LanguageCodeToIndex_FollowsTheSystemForEmptyOrUnknownCodes(string? code, int expected)
     {

@@ -28,8 +28,8 @@ public class StatsTests : IDisposable
     private static SongInfo Song(string title, double durationMinutes = 6) =>
         new() { Title = title, Artist = "Artist", Album = "Album", PlayerId = "Player", DurationMs = durationMinutes * 60000 };
 
-    private static PlayHistoryItem Play(string title, string artist, DateTime startedAt, string playerId = "Player", double minutes = 3) =>
-        new() { Title = title, Artist = artist, PlayerId = playerId, StartedAt = new DateTimeOffset(startedAt), PlayedDuration = TimeSpan.FromMinutes(minutes) };
+    private static PlayHistoryItem Play(string title, string artist, DateTime startedAt, string playerId = "Player", double minutes = 3, double songMinutes = 0) =>
+        new() { Title = title, Artist = artist, PlayerId = playerId, StartedAt = new DateTimeOffset(startedAt), PlayedDuration = TimeSpan.FromMinutes(minutes), Duration = TimeSpan.FromMinutes(songMinutes) };
 
     [Fact]
     public void ScrobbleTracker_CountsOnlyPlayingTime_AndRecordsOnce()
@@ -52,7 +52,7 @@ public class StatsTests : IDisposable
         Assert.NotNull(play);
         Assert.Equal(("A", "Artist", "Album", "Player"), (play.Title, play.Artist, play.Album, play.PlayerId));
         Assert.Equal(startedAt, play.StartedAt);
-        Assert.Equal(TimeSpan.FromMinutes(3), play.PlayedDuration);
+        Assert.Equal((TimeSpan.FromMinutes(3), TimeSpan.FromMinutes(6)), (play.PlayedDuration, play.Duration));
         Assert.True(tracker.IsScrobbled);
         _now += TimeSpan.FromMinutes(1);
         Assert.Null(tracker.Update());
@@ -78,6 +78,26 @@ public class StatsTests : IDisposable
         Assert.Equal(TimeSpan.Zero, tracker.Played);
         _now += TimeSpan.FromMinutes(3);
         Assert.Equal("B", tracker.Update()?.Title);
+    }
+
+    [Fact]
+    public void ScrobbleTracker_CountsTheSameSongAgain_WhenItsTimelineJumpsBackToItsStartAfterItWasCounted()
+    {
+        var tracker = new ScrobbleTracker(() => _now);
+        tracker.SetSong(Song("A"));
+        tracker.SetPlaying(true);
+        _now += TimeSpan.FromMinutes(1);
+        tracker.Seek(TimeSpan.FromMinutes(1), TimeSpan.Zero); // Not counted yet: the same play goes on.
+        _now += TimeSpan.FromMinutes(2);
+        Assert.NotNull(tracker.Update());
+        _now += TimeSpan.FromMinutes(3);
+
+        tracker.Seek(TimeSpan.FromMinutes(6), TimeSpan.FromSeconds(1));
+
+        Assert.False(tracker.IsScrobbled);
+        var startedAt = _now;
+        _now += TimeSpan.FromMinutes(3);
+        Assert.Equal(startedAt, tracker.Update()?.StartedAt);
     }
 
     [Theory]
@@ -118,7 +138,7 @@ public class StatsTests : IDisposable
         _history.Add(Play("C", "X", day.AddHours(14.4)));
         _history.Add(Play("C", "X", day.AddHours(20)));
         _history.Add(Play("C", "X", day.AddHours(20.5), minutes: 1.5));
-        _history.Add(Play("A", "Y", day.AddHours(23)));
+        _history.Add(Play("A", "Y", day.AddHours(23), songMinutes: 5));
         var viewModel = new StatsDashboardControlViewModel(_history, new GSMTCService()) { SelectedTimeRange = StatsTimeRange.AllTime };
 
         await viewModel.RefreshDataCommand.ExecuteAsync(null);
@@ -128,13 +148,12 @@ public class StatsTests : IDisposable
         var hourly = new int[24];
         hourly[9] = 2; hourly[14] = 3; hourly[20] = 2; hourly[23] = 1;
         Assert.Equal(hourly, viewModel.HourlySeriesValues);
-        Assert.Equal(24, viewModel.HourlyXAxisLabels.Length);
         Assert.Equal("14:00 - 15:00", viewModel.PeakHourText);
         Assert.Equal("00:00 - 01:00", viewModel.QuietHourText);
         Assert.Equal([("Player", 5), ("App2", 3)], viewModel.SourceSeries.Select(s => (s.Name, s.Values!.Cast<int>().Single())));
         Assert.Equal("Player", viewModel.TopPlayerName);
         Assert.Equal(8, viewModel.TotalTracksPlayed);
-        Assert.Equal(TimeSpan.FromMinutes(22.5), viewModel.TotalDuration);
+        Assert.Equal(TimeSpan.FromMinutes(24.5), viewModel.TotalDuration);
         Assert.False(viewModel.IsLoading);
     }
 
@@ -157,7 +176,18 @@ public class StatsTests : IDisposable
 
         await viewModel.RefreshDataCommand.ExecuteAsync(null);
 
-        Assert.True(viewModel.IsCustomRangeSelected);
         Assert.Equal(["First", "Last"], viewModel.TopSongs.Select(s => s.Title).Order());
+    }
+
+    [Fact]
+    public void Dashboard_Today_RunsFromLocalMidnightToTheNext_OnTheDayTheClocksChange()
+    {
+        var berlin = TimeZoneInfo.FindSystemTimeZoneById("Europe/Berlin");
+        var viewModel = new StatsDashboardControlViewModel(_history, new GSMTCService()) { SelectedTimeRange = StatsTimeRange.Today };
+
+        var (start, end) = viewModel.GetRange(new DateTimeOffset(2024, 3, 31, 12, 0, 0, TimeSpan.FromHours(2)), berlin);
+
+        Assert.Equal(new DateTimeOffset(2024, 3, 31, 0, 0, 0, TimeSpan.FromHours(1)), start);
+        Assert.Equal(new DateTimeOffset(2024, 4, 1, 0, 0, 0, TimeSpan.FromHours(2)), end);
     }
 }

@@ -3,11 +3,14 @@ using Microsoft.UI.Xaml.Controls;
 
 namespace BetterLyrics.WinUI3.Controls;
 
-/// <summary>A slider whose <see cref="Value"/> and <see cref="Maximum"/> can be bound.</summary>
+/// <summary>A slider whose <see cref="Value"/>, <see cref="Minimum"/> and <see cref="Maximum"/> can be bound.</summary>
 public sealed partial class ExtendedSlider : UserControl
 {
     public static readonly DependencyProperty ValueProperty =
         DependencyProperty.Register(nameof(Value), typeof(double), typeof(ExtendedSlider), new PropertyMetadata(0d, (d, e) => ((ExtendedSlider)d).SyncSlider()));
+
+    public static readonly DependencyProperty MinimumProperty =
+        DependencyProperty.Register(nameof(Minimum), typeof(double), typeof(ExtendedSlider), new PropertyMetadata(0d, (d, e) => ((ExtendedSlider)d).SyncSlider()));
 
     public static readonly DependencyProperty MaximumProperty =
         DependencyProperty.Register(nameof(Maximum), typeof(double), typeof(ExtendedSlider), new PropertyMetadata(100d, (d, e) => ((ExtendedSlider)d).SyncSlider()));
@@ -27,11 +30,14 @@ public sealed partial class ExtendedSlider : UserControl
 
     public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
 
+    public double Minimum { get => (double)GetValue(MinimumProperty); set => SetValue(MinimumProperty, value); }
+
     public double Maximum { get => (double)GetValue(MaximumProperty); set => SetValue(MaximumProperty, value); }
 
     private void SyncSlider()
     {
         _syncing = true;
+        _slider.Minimum = Minimum;
         _slider.Maximum = Maximum;
         _slider.Value = Value;
         _syncing = false;

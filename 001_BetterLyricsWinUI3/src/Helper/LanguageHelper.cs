@@ -5,15 +5,11 @@ namespace BetterLyrics.WinUI3.Helper;
 
 public static class LanguageHelper
 {
-    /// <summary>The display languages offered in the settings; the first ("") follows the system.</summary>
+    /// <summary>The display languages offered in the settings, those the app has resources for (Strings/); the first ("") follows the system.</summary>
     public static List<ExtendedLanguage> SupportedDisplayLanguages { get; } =
     [
         new("", "Follow the system"),
         new("en-US", "English"),
-        new("zh-CN", "简体中文"),
-        new("zh-TW", "繁體中文"),
-        new("ja-JP", "日本語"),
-        new("ko-KR", "한국어"),
     ];
 
     /// <summary>The index of <paramref name="languageCode"/> in <see cref="SupportedDisplayLanguages"/>; an unknown code is shown as following the system (0).</summary>

@@ -75,6 +75,7 @@ public class ScrobbleTracker(Func<DateTimeOffset> clock)
             PlayerId = _song.PlayerId,
             StartedAt = _startedAt ?? clock(),
             PlayedDuration = played,
+            Duration = TimeSpan.FromMilliseconds(_song.DurationMs),
         };
     }
 

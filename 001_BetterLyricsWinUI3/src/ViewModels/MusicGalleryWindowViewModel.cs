@@ -42,7 +42,9 @@ public partial class MusicGalleryWindowViewModel(ISettingsService settingsServic
 
     public async Task AddFolderAsync(string path)
     {
-        AppSettings.LocalMediaFolders.Add(new MediaFolder { Name = Path.GetFileName(Path.TrimEndingDirectorySeparator(path)), Path = path });
+        // A drive root has no folder name: it is shown by its path.
+        var name = Path.GetFileName(Path.TrimEndingDirectorySeparator(path));
+        AppSettings.LocalMediaFolders.Add(new MediaFolder { Name = name.Length > 0 ? name : null, Path = path });
         await RefreshAsync();
     }
 

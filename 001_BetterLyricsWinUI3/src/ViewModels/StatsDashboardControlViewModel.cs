@@ -63,19 +63,21 @@ public partial class StatsDashboardControlViewModel : ObservableObject
 
     partial void OnSelectedTimeRangeChanged(StatsTimeRange value) => _ = RefreshDataAsync();
 
-    /// <summary>The plays shown start from the first (inclusive) to the second (exclusive).</summary>
-    private (DateTimeOffset Start, DateTimeOffset End) GetRange(DateTimeOffset now)
+    /// <summary>The plays shown start from the first (inclusive) to the second (exclusive); days and times are those of <paramref name="timeZone"/>.</summary>
+    internal (DateTimeOffset Start, DateTimeOffset End) GetRange(DateTimeOffset now, TimeZoneInfo timeZone)
     {
-        var today = new DateTimeOffset(now.Date, now.Offset);
+        // A local time with the offset it has, which differs from now's on the days the clocks change.
+        DateTimeOffset At(DateTime time) => new(time, timeZone.GetUtcOffset(time));
+        var today = TimeZoneInfo.ConvertTime(now, timeZone).Date;
         return SelectedTimeRange switch
         {
-            StatsTimeRange.Today => (today, today.AddDays(1)),
+            StatsTimeRange.Today => (At(today), At(today.AddDays(1))),
             StatsTimeRange.Last7Days => (now.AddDays(-7), DateTimeOffset.MaxValue),
             StatsTimeRange.Last30Days => (now.AddDays(-30), DateTimeOffset.MaxValue),
             StatsTimeRange.Custom => (
-                new DateTimeOffset((CustomStartDate ?? today).Date + CustomStartTime),
+                At((CustomStartDate?.Date ?? today) + CustomStartTime),
                 // The end time's whole minute is in the range.
-                new DateTimeOffset((CustomEndDate ?? today).Date + CustomEndTime).AddMinutes(1)),
+                At((CustomEndDate?.Date ?? today) + CustomEndTime).AddMinutes(1)),
             _ => (DateTimeOffset.MinValue, DateTimeOffset.MaxValue),
         };
     }
@@ -85,7 +87,7 @@ public partial class StatsDashboardControlViewModel : ObservableObject
     {
         var version = ++_refreshVersion;
         IsLoading = true;
-        var (start, end) = GetRange(DateTimeOffset.Now);
+        var (start, end) = GetRange(DateTimeOffset.Now, TimeZoneInfo.Local);
         var plays = await Task.Run(() => _playHistoryService.GetPlays(start, end));
         if (version != _refreshVersion) return; // A later refresh shows its own range.
         Show(plays);
@@ -120,7 +122,8 @@ public partial class StatsDashboardControlViewModel : ObservableObject
         TopPlayerName = players.Count == 0 ? "" : players[0].PlayerId;
 
         TotalTracksPlayed = plays.Count;
-        TotalDuration = TimeSpan.FromTicks(plays.Sum(p => p.PlayedDuration.Ticks));
+        // A play counts the song's length, or the time played when the session reported no length.
+        TotalDuration = TimeSpan.FromTicks(plays.Sum(p => (p.Duration > TimeSpan.Zero ? p.Duration : p.PlayedDuration).Ticks));
     }
 
     private static string FormatHour(int hour) => $"{hour:00}:00 - {hour + 1:00}:00";

@@ -18,4 +18,7 @@ public class PlayHistoryItem
 
     /// <summary>How long the song had played (paused time not counted) when the play was recorded.</summary>
     public TimeSpan PlayedDuration { get; set; }
+
+    /// <summary>The song's length as the media session reported it; zero when it reported none.</summary>
+    public TimeSpan Duration { get; set; }
 }

@@ -6,7 +6,7 @@ using Microsoft.UI.Xaml.Controls;
 namespace LiveChartsCore.SkiaSharpView.WinUI;
 
 /// <summary>
-/// A chart with x and y axes: hands its axes and series to the engine chart and updates it when
+/// A chart with x axes: hands its axes and series to the engine chart and updates it when
 /// they change.
 /// </summary>
 public class CartesianChart : UserControl, IChartView
@@ -16,18 +16,12 @@ public class CartesianChart : UserControl, IChartView
             nameof(XAxes), typeof(IEnumerable<ICartesianAxis>), typeof(CartesianChart),
             new PropertyMetadata(null, (o, args) => ((CartesianChart)o)._xAxes.SetSource(args.NewValue as IEnumerable<ICartesianAxis>)));
 
-    public static readonly DependencyProperty YAxesProperty =
-        DependencyProperty.Register(
-            nameof(YAxes), typeof(IEnumerable<ICartesianAxis>), typeof(CartesianChart),
-            new PropertyMetadata(null, (o, args) => ((CartesianChart)o)._yAxes.SetSource(args.NewValue as IEnumerable<ICartesianAxis>)));
-
     public static readonly DependencyProperty SeriesProperty =
         DependencyProperty.Register(
             nameof(Series), typeof(IEnumerable<ISeries>), typeof(CartesianChart),
             new PropertyMetadata(null, (o, args) => ((CartesianChart)o)._series.SetSource(args.NewValue as IEnumerable<ISeries>)));
 
     private readonly ChartElementsWatcher<ICartesianAxis> _xAxes;
-    private readonly ChartElementsWatcher<ICartesianAxis> _yAxes;
     private readonly ChartElementsWatcher<ISeries> _series;
 
     public CartesianChart()
@@ -38,11 +32,6 @@ public class CartesianChart : UserControl, IChartView
             CoreChart.XAxes = axes;
             CoreChart.Update();
         }, CoreChart.Update);
-        _yAxes = new(axes =>
-        {
-            CoreChart.YAxes = axes;
-            CoreChart.Update();
-        }, CoreChart.Update);
         _series = new(series =>
         {
             CoreChart.Series = series;
@@ -51,13 +40,11 @@ public class CartesianChart : UserControl, IChartView
         Loaded += (_, _) =>
         {
             _xAxes.Attach();
-            _yAxes.Attach();
             _series.Attach();
         };
         Unloaded += (_, _) =>
         {
             _xAxes.Detach();
-            _yAxes.Detach();
             _series.Detach();
         };
     }
@@ -71,12 +58,6 @@ public class CartesianChart : UserControl, IChartView
     {
         get => (IEnumerable<ICartesianAxis>?)GetValue(XAxesProperty);
         set => SetValue(XAxesProperty, value);
-    }
-
-    public IEnumerable<ICartesianAxis>? YAxes
-    {
-        get => (IEnumerable<ICartesianAxis>?)GetValue(YAxesProperty);
-        set => SetValue(YAxesProperty, value);
     }
 
     public IEnumerable<ISeries>? Series

@@ -4,7 +4,7 @@ using LiveChartsCore.Kernel.Sketches;
 namespace LiveChartsCore.SkiaSharpView.WinUI;
 
 /// <summary>
-/// Axes written as XAML content of a chart's XAxes or YAxes.
+/// Axes written as XAML content of a chart's XAxes.
 /// </summary>
 public class AxesCollection : ObservableCollection<ICartesianAxis>
 {

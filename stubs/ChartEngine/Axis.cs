@@ -172,31 +172,18 @@ public class Axis : ChartElement, ICartesianAxis
     }
 }
 
+// BaseXamlAxis's table of defaults names these axes; no chart here builds one.
 public class DateTimeAxis : Axis
 {
-    public DateTimeAxis(TimeSpan unit, Func<DateTime, string> formatter)
-    {
-        UnitWidth = unit.Ticks;
-        MinStep = unit.Ticks;
-        Labeler = value => formatter(new DateTime((long)value));
-    }
+    public DateTimeAxis(TimeSpan unit, Func<DateTime, string> formatter) { }
 }
 
 public class TimeSpanAxis : Axis
 {
-    public TimeSpanAxis(TimeSpan unit, Func<TimeSpan, string> formatter)
-    {
-        UnitWidth = unit.Ticks;
-        MinStep = unit.Ticks;
-        Labeler = value => formatter(TimeSpan.FromTicks((long)value));
-    }
+    public TimeSpanAxis(TimeSpan unit, Func<TimeSpan, string> formatter) { }
 }
 
 public class LogarithmicAxis : Axis
 {
-    public LogarithmicAxis(double logBase)
-    {
-        ((ICartesianAxis)this).SetLogBase(logBase);
-        Labeler = value => Math.Pow(LogBase, value).ToString(CultureInfo.CurrentCulture);
-    }
+    public LogarithmicAxis(double logBase) { }
 }

@@ -21,19 +21,19 @@ public class Chart(IChartView view)
 }
 
 /// <summary>
-/// A chart with x and y axes. An update starts each axis' measure with its orientation.
+/// A chart with x axes. An update starts each axis' measure with its orientation.
 /// </summary>
 public class CartesianChartCore(IChartView view) : Chart(view)
 {
     public IReadOnlyList<ICartesianAxis> XAxes { get; set; } = [];
 
-    public IReadOnlyList<ICartesianAxis> YAxes { get; set; } = [];
-
     public override void Update()
     {
-        foreach (var axis in XAxes) axis.OnMeasureStarted(this, AxisOrientation.X);
-        foreach (var axis in YAxes) axis.OnMeasureStarted(this, AxisOrientation.Y);
-        foreach (var axis in XAxes.Concat(YAxes)) axis.Invalidate(this);
+        foreach (var axis in XAxes)
+        {
+            axis.OnMeasureStarted(this, AxisOrientation.X);
+            axis.Invalidate(this);
+        }
         base.Update();
     }
 }

@@ -38,18 +38,14 @@ public enum SeriesProperties
 public readonly record struct Coordinate(double SecondaryValue, double PrimaryValue);
 
 /// <summary>
-/// A point fetched from a series' values for a chart.
+/// A point of a series on a chart; none is built here, as measuring does nothing.
 /// </summary>
-public class ChartPoint(Chart chart, object? model, int index, Coordinate coordinate)
+public class ChartPoint(Chart chart)
 {
     public Chart Chart { get; } = chart;
-    public object? Model { get; } = model;
-    public int Index { get; } = index;
-    public Coordinate Coordinate { get; } = coordinate;
 }
 
-public class ChartPoint<TModel, TVisual, TLabel>(Chart chart, TModel model, int index, Coordinate coordinate)
-    : ChartPoint(chart, model, index, coordinate);
+public class ChartPoint<TModel, TVisual, TLabel>(Chart chart) : ChartPoint(chart);
 
 public interface IChartElement : INotifyPropertyChanged
 {

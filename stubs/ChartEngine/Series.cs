@@ -1,6 +1,5 @@
 // Stands in for the chart engine's series; the engine's published package may not be used here.
 using System.Collections;
-using System.Globalization;
 using LiveChartsCore.Drawing;
 using LiveChartsCore.Kernel;
 using LiveChartsCore.Kernel.Events;
@@ -112,11 +111,11 @@ public abstract class Series<TModel, TVisual, TLabel>(SeriesProperties propertie
         set => DataLabelsFormatter = value;
     }
 
-    IEnumerable<ChartPoint> ISeries.Fetch(Chart chart) => DataFactory.Fetch(this, chart);
-
     /// <summary>
-    /// Hits are found against measured geometry; measuring does nothing here, so none is found.
+    /// Points are built and hits found against measured geometry; measuring does nothing here, so there are none.
     /// </summary>
+    IEnumerable<ChartPoint> ISeries.Fetch(Chart chart) => [];
+
     IEnumerable<ChartPoint> ISeries.FindHitPoints(Chart chart, LvcPoint pointerPosition, FindingStrategy strategy, FindPointFor findPointFor) => [];
 
     void ISeries.OnPointerEnter(ChartPoint point)
@@ -138,12 +137,14 @@ public abstract class Series<TModel, TVisual, TLabel>(SeriesProperties propertie
 
     public IDrawnElement GetMiniatureGeometry(ChartPoint point) => new TVisual();
 
-    public virtual string? GetPrimaryToolTipText(ChartPoint point) => point.Coordinate.PrimaryValue.ToString(CultureInfo.CurrentCulture);
+    /// <summary>
+    /// Tooltips and data labels are drawn for measured points, and none is measured here: there is no text.
+    /// </summary>
+    public string? GetPrimaryToolTipText(ChartPoint point) => null;
 
-    public virtual string? GetSecondaryToolTipText(ChartPoint point) => point.Coordinate.SecondaryValue.ToString(CultureInfo.CurrentCulture);
+    public string? GetSecondaryToolTipText(ChartPoint point) => null;
 
-    public string? GetDataLabelText(ChartPoint point) =>
-        DataLabelsFormatter is { } formatter && point is ChartPoint<TModel, TVisual, TLabel> typed ? formatter(typed) : GetPrimaryToolTipText(point);
+    public string? GetDataLabelText(ChartPoint point) => null;
 
     /// <summary>
     /// Series are not stacked here, so every series is in group 0.
@@ -179,12 +180,6 @@ public abstract class CartesianSeries<TModel, TVisual, TLabel>(SeriesProperties 
     /// Bounds are found while measuring, which does nothing here, so they stay empty.
     /// </summary>
     public SeriesBounds GetBounds(Chart chart, ICartesianAxis secondaryAxis, ICartesianAxis primaryAxis) => new(new Bounds(), new Bounds());
-
-    public override string? GetPrimaryToolTipText(ChartPoint point) =>
-        YToolTipLabelFormatter is { } formatter && point is ChartPoint<TModel, TVisual, TLabel> typed ? formatter(typed) : base.GetPrimaryToolTipText(point);
-
-    public override string? GetSecondaryToolTipText(ChartPoint point) =>
-        XToolTipLabelFormatter is { } formatter && point is ChartPoint<TModel, TVisual, TLabel> typed ? formatter(typed) : base.GetSecondaryToolTipText(point);
 }
 
 public abstract class StrokeAndFillCartesianSeries<TModel, TVisual, TLabel>(SeriesProperties properties)

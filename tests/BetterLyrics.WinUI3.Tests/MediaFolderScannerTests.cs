@@ -41,7 +41,6 @@ public class MediaFolderScannerTests : IDisposable
         Assert.All(tracks, t => Assert.Equal("m", t.MediaFolderId));
         var intro = tracks.Single(t => t.Title == "1 intro");
         Assert.Equal(new Uri(Path.Combine(_folder, "Rock", "A+B Live", "1 intro.flac")).AbsoluteUri, intro.Uri);
-        Assert.Equal(Path.Combine(_folder, "Rock", "A+B Live", "1 intro.flac"), intro.FilePath);
 
         var root = Assert.Single(FolderTreeBuilder.Build(tracks, [folder]));
         var rock = Assert.Single(root.SubFolders);

@@ -12,6 +12,5 @@ public partial class BoolNegationToVisibilityConverter : IValueConverter
     public object Convert(object value, Type targetType, object parameter, string language) =>
         value is true ? Visibility.Collapsed : Visibility.Visible;
 
-    public object ConvertBack(object value, Type targetType, object parameter, string language) =>
-        value is not Visibility.Visible;
+    public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
 }

@@ -10,5 +10,4 @@ public class ExtendedTrack
 
     /// <summary>The file name without its extension.</summary>
     public string Title { get; set; } = "";
-    public string FilePath { get; set; } = "";
 }

@@ -32,7 +32,6 @@ public static class MediaFolderScanner
                     Uri = new Uri(path).AbsoluteUri,
                     MediaFolderId = f.Id,
                     Title = Path.GetFileNameWithoutExtension(path),
-                    FilePath = path,
                 }))
             .ToList();
 

@@ -12,14 +12,13 @@ public partial class BoolToVisibilityConverter : IValueConverter
     public object Convert(object value, Type targetType, object parameter, string language) =>
         value is true ? Visibility.Visible : Visibility.Collapsed;
 
-    public object ConvertBack(object value, Type targetType, object parameter, string language) =>
-        value is Visibility.Visible;
+    public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
 }
 
-/// <summary>Negates a bool, both ways.</summary>
+/// <summary>Negates a bool.</summary>
 public partial class BoolNegationConverter : IValueConverter
 {
     public object Convert(object value, Type targetType, object parameter, string language) => value is not true;
 
-    public object ConvertBack(object value, Type targetType, object parameter, string language) => value is not true;
+    public object ConvertBack(object value, Type targetType, object parameter, string language) => throw new NotSupportedException();
 }

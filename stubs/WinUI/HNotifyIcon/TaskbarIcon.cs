@@ -16,18 +16,16 @@ namespace H.NotifyIcon;
 /// </summary>
 public partial class TaskbarIcon : FrameworkElement
 {
-    // The shell keeps at most 127 characters of a tooltip.
-    private const int MaxToolTipLength = 127;
     private const int IDI_APPLICATION = 32512;
 
     public static readonly DependencyProperty ToolTipTextProperty = DependencyProperty.Register(
         nameof(ToolTipText), typeof(string), typeof(TaskbarIcon),
-        new PropertyMetadata("", (d, e) => ((TaskbarIcon)d)._trayIcon?.UpdateToolTip(Shorten((string?)e.NewValue))));
+        new PropertyMetadata("", (d, e) => ((TaskbarIcon)d)._trayIcon?.UpdateToolTip((string)e.NewValue)));
 
     public static readonly DependencyProperty LeftClickCommandProperty = DependencyProperty.Register(
         nameof(LeftClickCommand), typeof(ICommand), typeof(TaskbarIcon), new PropertyMetadata(null));
 
-    private TrayIconWithContextMenu? _trayIcon;
+    private TrayIcon? _trayIcon;
 
     public TaskbarIcon()
     {
@@ -67,20 +65,34 @@ public partial class TaskbarIcon : FrameworkElement
             }
         }
 
-        _trayIcon = new TrayIconWithContextMenu
+        // Created on the UI thread, whose message loop serves the icon's window; the core's
+        // TrayIconWithContextMenu would run its own foreground thread that only Dispose ends.
+        var trayIcon = new TrayIcon
         {
-            ContextMenu = menu,
-            ToolTip = Shorten(ToolTipText),
+            ToolTip = ToolTipText,
             Icon = LoadIcon(IntPtr.Zero, IDI_APPLICATION),
         };
-        _trayIcon.MessageWindow.MouseEventReceived += (_, e) =>
+        trayIcon.MessageWindow.MouseEventReceived += (_, e) =>
         {
             if (e.MouseEvent == MouseEvent.IconLeftMouseUp)
             {
                 OnUIThread(() => Execute(LeftClickCommand, null));
             }
+            else if (e.MouseEvent == MouseEvent.IconRightMouseUp)
+            {
+                SetForegroundWindow(trayIcon.WindowHandle);
+                menu.Show(trayIcon.WindowHandle, e.Point.X, e.Point.Y);
+            }
         };
-        _trayIcon.Create();
+        // After Explorer restarts, the shell has forgotten the icon: add it again.
+        trayIcon.MessageWindow.TaskbarCreated += (_, _) => OnUIThread(() =>
+        {
+            _trayIcon?.Dispose();
+            _trayIcon = null;
+            Create();
+        });
+        trayIcon.Create();
+        _trayIcon = trayIcon;
     }
 
     private void OnUIThread(Action action) => DispatcherQueue.TryEnqueue(() => action());
@@ -93,9 +105,9 @@ public partial class TaskbarIcon : FrameworkElement
         }
     }
 
-    private static string Shorten(string? text) =>
-        text is null ? "" : text.Length <= MaxToolTipLength ? text : text[..MaxToolTipLength];
-
     [DllImport("user32.dll", CharSet = CharSet.Unicode)]
     private static extern IntPtr LoadIcon(IntPtr hInstance, IntPtr lpIconName);
+
+    [DllImport("user32.dll")]
+    private static extern bool SetForegroundWindow(IntPtr hWnd);
 }
